@@ -12,6 +12,7 @@ Console.WriteLine(information.DisplayName);
 Console.WriteLine(information.Version);
 Console.WriteLine(information.LicenseName);
 Console.WriteLine(information.Copyright);
+Console.WriteLine(assembly.GetName().Version);
 
 // The application has no licence to hand on.
 var driver = (ProxyTotalStationDriver)Activator.CreateInstance(driverType, BindingFlags.Instance | BindingFlags.NonPublic, null, [null], null);
