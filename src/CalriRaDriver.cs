@@ -29,9 +29,9 @@ namespace CalriRa
 
         public string DisplayName => "CalriRa Proxy Driver";
 
-        public string Version => "2025.1.28484.68";
+        public string Version => ProductInfo.Version;
 
-        public string Copyright => "Copyright (c) 2024, Brimeto Inc.";
+        public string Copyright => ProductInfo.Copyright;
 
         public string LicenseName => "CalriRa";
     }
